@@ -161,9 +161,9 @@ namespace GeneXus.Programs {
             // The numbers are statement indices from the list built in initialize: 12 is T001614,
             // 5 is T00167 and 4 is T00166, which are the statements that return only the four key
             // columns.
-            pr_couldapp.close(12);
-            pr_couldapp.close(5);
-            pr_couldapp.close(4);
+            pr_dalritec.close(12);
+            pr_dalritec.close(5);
+            pr_dalritec.close(4);
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace GeneXus.Programs {
         // The empty entries keep T001614 at index 12, so removing or reordering any entry shifts
         // every later index. Within each inner array the order of buffers fixes which column lands
         // in which buffer, with each n flag right after its value.
-        pr_couldapp = new GeneXus.Data.NTier.DataStoreProvider(context, new ixnoza__couldapp(),
+        pr_dalritec = new GeneXus.Data.NTier.DataStoreProvider(context, new ixnoza__couldapp(),
            new Object[][] {
                new Object[] {
                T00162_A588nro_trans, T00162_A589seccion, T00162_A590bloque, T00162_A591linea, T00162_A592nro_docum, T00162_n592nro_docum, T00162_A593serie_docum, T00162_n593serie_docum, T00162_A594xml, T00162_n594xml,
