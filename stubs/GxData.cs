@@ -9,6 +9,7 @@ using System.Data;
 using System.IO;
 using GeneXus.Application;
 using Npgsql;
+using NpgsqlTypes;
 
 namespace GeneXus.Data.NTier
 {
@@ -157,7 +158,13 @@ namespace GeneXus.Data.NTier
       {
          command = ds.CreateCommand(def.Sql);
          foreach (Object[] p in def.Parms)
-            command.Parameters.Add(new NpgsqlParameter((string)p[0], (DbType)p[1]));
+         {
+            // Fixed-length character parameters compare as the columns do, without trailing blanks.
+            if ((DbType)p[1] == DbType.StringFixedLength)
+               command.Parameters.Add(new NpgsqlParameter((string)p[0], NpgsqlDbType.Char));
+            else
+               command.Parameters.Add(new NpgsqlParameter((string)p[0], (DbType)p[1]));
+         }
          helper.setParameters(cursor, this, parms);
       }
 
