@@ -65,11 +65,7 @@ public class Page
    // A new form filled with a row of the given key.
    public static Page NewRow(int nroTrans, string seccion = "A", string bloque = "B", int linea = 1)
    {
-      Page page = Get();
-      page["NRO_TRANS"] = nroTrans.ToString();
-      page["SECCION"] = seccion;
-      page["BLOQUE"] = bloque;
-      page["LINEA"] = linea.ToString();
+      Page page = Keyed(nroTrans, seccion, bloque, linea);
       page["NRO_DOCUM"] = "1234";
       page["SERIE_DOCUM"] = "A";
       page["XML"] = "<CFE><Id>" + nroTrans + "</Id></CFE>";
@@ -89,11 +85,17 @@ public class Page
 
    public static Page Load(int nroTrans, string seccion = "A", string bloque = "B", int linea = 1)
    {
+      return Keyed(nroTrans, seccion, bloque, linea).Post("EGET.");
+   }
+
+   // A new form with the key typed in.
+   public static Page Keyed(int nroTrans, string seccion = "A", string bloque = "B", int linea = 1)
+   {
       Page page = Get();
       page["NRO_TRANS"] = nroTrans.ToString();
       page["SECCION"] = seccion;
       page["BLOQUE"] = bloque;
       page["LINEA"] = linea.ToString();
-      return page.Post("EGET.");
+      return page;
    }
 }

@@ -48,12 +48,7 @@ public class TransactionTests
       Page.NewRow(200, linea: 3).Post("EENTER.");
       foreach (string evt in new[] { "ELSCR.", "ESELECT.", "EGET." })
       {
-         Page page = Page.Get();
-         page["NRO_TRANS"] = "200";
-         page["SECCION"] = "A";
-         page["BLOQUE"] = "B";
-         page["LINEA"] = "3";
-         page = page.Post(evt);
+         Page page = Page.Keyed(200, linea: 3).Post(evt);
          Assert.Equal("UPD", page["Mode"]);
          Assert.Equal("DGI-9", page["NRO_DGI"]);
          Assert.Equal("<CFE><Id>200</Id></CFE>", page["Z594xml"]);
