@@ -8,7 +8,6 @@ cd "$(dirname "$0")"
 mode=${1:-serve}
 port=8080
 [ "$mode" = test ] && port=8181
-export MONO_IOMAP=all
 
 if ! dpkg -s mono-fastcgi-server4 nginx-light >/dev/null 2>&1; then
   apt-get update -qq
