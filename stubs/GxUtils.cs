@@ -78,7 +78,6 @@ namespace GeneXus.Utils
       }
 
       public string GetAbsoluteName() { return source; }
-      public string GetName() { return Path.GetFileNameWithoutExtension(source); }
       public string GetExtension() { return Path.GetExtension(source).TrimStart('.'); }
    }
 }
