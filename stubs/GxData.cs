@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Security.Cryptography;
 using GeneXus.Application;
 using Npgsql;
 using NpgsqlTypes;
@@ -244,15 +245,21 @@ namespace GeneXus.Data.NTier
       public string getLongVarchar(int i) { return wasNull(i) ? "" : (string)Col(i); }
       public DateTime getGXDateTime(int i) { return wasNull(i) ? DateTime.MinValue : (DateTime)Col(i); }
 
-      // The bytes are written to a file under the web root, whose path is the value.
+      // The bytes are kept in a file under the web root, named by their hash so that the same
+      // content read again reuses it; its path is the value.
       public string getBLOBFile(int i, string extension, string name)
       {
          if (wasNull(i))
             return "";
+         byte[] bytes = (byte[])Col(i);
          string dir = Path.Combine(context.GetPhysicalPath(), "PublicTempStorage");
          Directory.CreateDirectory(dir);
-         string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + "." + extension);
-         File.WriteAllBytes(path, (byte[])Col(i));
+         string hash;
+         using (SHA256 sha = SHA256.Create())
+            hash = BitConverter.ToString(sha.ComputeHash(bytes)).Replace("-", "");
+         string path = Path.Combine(dir, hash + "." + extension);
+         if (!File.Exists(path))
+            File.WriteAllBytes(path, bytes);
          return path;
       }
    }
