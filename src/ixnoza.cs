@@ -696,7 +696,6 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    protected void standaloneStartup( )
    {
       standaloneStartupServer( ) ;
-      disable_std_buttons( ) ;
    }
 
    protected void standaloneStartupServer( )
