@@ -1102,6 +1102,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
          RcdFound115 = 1;
       }
+      pr_dalritec.close(4);
    }
 
    protected void ResetCaption160( )

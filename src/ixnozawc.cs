@@ -41,9 +41,7 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
 				RcdFound115 = 1;
 			}
-			// Closes cursor 0, not cursor 5 that this method opened; cursor 5 is closed later by
-			// EndLevel16115.
-			pr_dalritec.close(0);
+			pr_dalritec.close(5);
 		}
 
 		protected void btn_enter( )
@@ -631,6 +629,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd16115( )
 		{
+			pr_dalritec.close(12);
 		}
 
 		protected void AfterConfirm16115( )
