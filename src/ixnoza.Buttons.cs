@@ -32,13 +32,13 @@ namespace GeneXus.Programs {
 			if ( (pr_dalritec.getStatus(5) != 101) && ( ( T00167_A588nro_trans[0] < A588nro_trans ) || ( T00167_A588nro_trans[0] == A588nro_trans ) && ( StringUtil.StrCmp(T00167_A589seccion[0], A589seccion) < 0 ) || ( StringUtil.StrCmp(T00167_A589seccion[0], A589seccion) == 0 ) && ( T00167_A588nro_trans[0] == A588nro_trans ) && ( StringUtil.StrCmp(T00167_A590bloque[0], A590bloque) < 0 ) || ( StringUtil.StrCmp(T00167_A590bloque[0], A590bloque) == 0 ) && ( StringUtil.StrCmp(T00167_A589seccion[0], A589seccion) == 0 ) && ( T00167_A588nro_trans[0] == A588nro_trans ) && ( T00167_A591linea[0] < A591linea ) ) )
 			{
 				A588nro_trans = T00167_A588nro_trans[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
 				A589seccion = T00167_A589seccion[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
 				A590bloque = T00167_A590bloque[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
 				A591linea = T00167_A591linea[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
 				RcdFound115 = 1;
 			}
 			pr_dalritec.close(5);
@@ -64,13 +64,13 @@ namespace GeneXus.Programs {
 					if ( A588nro_trans != Z588nro_trans || StringUtil.StrCmp(A589seccion, Z589seccion) != 0 || StringUtil.StrCmp(A590bloque, Z590bloque) != 0 || A591linea != Z591linea )
 					{
 						A588nro_trans = Z588nro_trans;
-						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
 						A589seccion = Z589seccion;
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
 						A590bloque = Z590bloque;
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
 						A591linea = Z591linea;
-						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
 						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "NRO_TRANS");
 						AnyError = 1;
 						GX_FocusControl = edtnro_trans_Internalname;
@@ -152,13 +152,13 @@ namespace GeneXus.Programs {
 			if ( A588nro_trans != Z588nro_trans || StringUtil.StrCmp(A589seccion, Z589seccion) != 0 || StringUtil.StrCmp(A590bloque, Z590bloque) != 0 || A591linea != Z591linea )
 			{
 				A588nro_trans = Z588nro_trans;
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
 				A589seccion = Z589seccion;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
 				A590bloque = Z590bloque;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
 				A591linea = Z591linea;
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
 				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "NRO_TRANS");
 				AnyError = 1;
 				GX_FocusControl = edtnro_trans_Internalname;
@@ -599,13 +599,13 @@ namespace GeneXus.Programs {
 			{
 				RcdFound115 = 1;
 				A588nro_trans = T001614_A588nro_trans[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
 				A589seccion = T001614_A589seccion[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
 				A590bloque = T001614_A590bloque[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
 				A591linea = T001614_A591linea[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
 			}
 		}
 
@@ -617,13 +617,13 @@ namespace GeneXus.Programs {
 			{
 				RcdFound115 = 1;
 				A588nro_trans = T001614_A588nro_trans[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
 				A589seccion = T001614_A589seccion[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
 				A590bloque = T001614_A590bloque[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
 				A591linea = T001614_A591linea[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
             }
             // The browser gets a bare list with no names, so each value is known only by its
             // position. Adding, removing or reordering an entry shifts every value after it.
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A592nro_docum), 9, 0, ".", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( A592nro_docum, 9, 0, ".", "")));
             isValidOutput.Add(StringUtil.RTrim( A593serie_docum));
             isValidOutput.Add(StringUtil.RTrim( A594xml));
             isValidOutput.Add(StringUtil.RTrim( A595estado_resg));
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
             isValidOutput.Add(StringUtil.RTrim( A603terminal_mod));
             isValidOutput.Add(StringUtil.RTrim( A604operacion_mod));
             isValidOutput.Add(StringUtil.RTrim( A605estado_registro));
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A606id_modelo), 9, 0, ".", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( A606id_modelo, 9, 0, ".", "")));
             isValidOutput.Add(context.PathToRelativeUrl( A607pdf_resg));
             isValidOutput.Add(A607pdf_resg);
             isValidOutput.Add(edtpdf_Filetype);
@@ -109,11 +109,11 @@ namespace GeneXus.Programs {
             // The numeric Z values use "," where the current values use "." as the decimal-point
             // argument. With zero decimals no decimal point appears, so 1234 comes out as "1234"
             // after LTrim either way.
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z588nro_trans), 9, 0, ",", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z588nro_trans, 9, 0, ",", "")));
             isValidOutput.Add(StringUtil.RTrim( Z589seccion));
             isValidOutput.Add(StringUtil.RTrim( Z590bloque));
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z591linea), 4, 0, ",", "")));
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z592nro_docum), 9, 0, ",", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z591linea, 4, 0, ",", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z592nro_docum, 9, 0, ",", "")));
             isValidOutput.Add(StringUtil.RTrim( Z593serie_docum));
             isValidOutput.Add(StringUtil.RTrim( Z594xml));
             isValidOutput.Add(StringUtil.RTrim( Z595estado_resg));
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
             isValidOutput.Add(StringUtil.RTrim( Z603terminal_mod));
             isValidOutput.Add(StringUtil.RTrim( Z604operacion_mod));
             isValidOutput.Add(StringUtil.RTrim( Z605estado_registro));
-            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z606id_modelo), 9, 0, ",", "")));
+            isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z606id_modelo, 9, 0, ",", "")));
             isValidOutput.Add(context.PathToRelativeUrl( Z607pdf_resg));
             isValidOutput.Add(imgBtn_delete2_Enabled);
             isValidOutput.Add(imgBtn_enter2_Enabled);
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
             // included in the response.
             isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
             context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-            wbTemp = context.ResponseContentType( "application/json");
+            context.ResponseContentType( "application/json");
         }
 
         /// <summary>

@@ -33,45 +33,45 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    protected void DisableAttributes16115( )
    {
       edtnro_trans_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_trans_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtnro_trans_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_trans_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtnro_trans_Enabled, 5, 0)));
       edtseccion_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtseccion_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtseccion_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtseccion_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtseccion_Enabled, 5, 0)));
       edtbloque_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtbloque_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtbloque_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtbloque_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtbloque_Enabled, 5, 0)));
       edtlinea_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtlinea_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtlinea_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtlinea_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtlinea_Enabled, 5, 0)));
       edtnro_docum_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_docum_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtnro_docum_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_docum_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtnro_docum_Enabled, 5, 0)));
       edtserie_docum_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtserie_docum_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtserie_docum_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtserie_docum_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtserie_docum_Enabled, 5, 0)));
       edtxml_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtxml_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtxml_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtxml_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtxml_Enabled, 5, 0)));
       edtestado_resg_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtestado_resg_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtestado_resg_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtestado_resg_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtestado_resg_Enabled, 5, 0)));
       edtpdf_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtpdf_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtpdf_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtpdf_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtpdf_Enabled, 5, 0)));
       edtobservaciones_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtobservaciones_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtobservaciones_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtobservaciones_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtobservaciones_Enabled, 5, 0)));
       edtadenda_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtadenda_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtadenda_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtadenda_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtadenda_Enabled, 5, 0)));
       edtnro_dgi_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtnro_dgi_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtnro_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtnro_dgi_Enabled, 5, 0)));
       edtformulario_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtformulario_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtformulario_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtformulario_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtformulario_Enabled, 5, 0)));
       edtusuario_mod_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtusuario_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtusuario_mod_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtusuario_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtusuario_mod_Enabled, 5, 0)));
       edtfecha_mod_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtfecha_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtfecha_mod_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtfecha_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtfecha_mod_Enabled, 5, 0)));
       edtterminal_mod_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtterminal_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtterminal_mod_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtterminal_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtterminal_mod_Enabled, 5, 0)));
       edtoperacion_mod_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtoperacion_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtoperacion_mod_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtoperacion_mod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtoperacion_mod_Enabled, 5, 0)));
       edtestado_registro_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtestado_registro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtestado_registro_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtestado_registro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtestado_registro_Enabled, 5, 0)));
       edtid_modelo_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtid_modelo_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtid_modelo_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtid_modelo_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtid_modelo_Enabled, 5, 0)));
       edtpdf_resg_Enabled = 0;
-      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtpdf_resg_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtpdf_resg_Enabled), 5, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtpdf_resg_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtpdf_resg_Enabled, 5, 0)));
    }
 
    protected void assign_properties_default( )
@@ -141,11 +141,11 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
 
    public override void RenderHtmlCloseForm( )
    {
-      GxWebStd.gx_hidden_field( context, "Z588nro_trans", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z588nro_trans), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z588nro_trans", StringUtil.LTrim( StringUtil.NToC( Z588nro_trans, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z589seccion", StringUtil.RTrim( Z589seccion));
       GxWebStd.gx_hidden_field( context, "Z590bloque", StringUtil.RTrim( Z590bloque));
-      GxWebStd.gx_hidden_field( context, "Z591linea", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z591linea), 4, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "Z592nro_docum", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z592nro_docum), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z591linea", StringUtil.LTrim( StringUtil.NToC( Z591linea, 4, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z592nro_docum", StringUtil.LTrim( StringUtil.NToC( Z592nro_docum, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z593serie_docum", StringUtil.RTrim( Z593serie_docum));
       GxWebStd.gx_hidden_field( context, "Z594xml", StringUtil.RTrim( Z594xml));
       GxWebStd.gx_hidden_field( context, "Z595estado_resg", StringUtil.RTrim( Z595estado_resg));
@@ -158,9 +158,9 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       GxWebStd.gx_hidden_field( context, "Z603terminal_mod", StringUtil.RTrim( Z603terminal_mod));
       GxWebStd.gx_hidden_field( context, "Z604operacion_mod", StringUtil.RTrim( Z604operacion_mod));
       GxWebStd.gx_hidden_field( context, "Z605estado_registro", StringUtil.RTrim( Z605estado_registro));
-      GxWebStd.gx_hidden_field( context, "Z606id_modelo", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z606id_modelo), 9, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z606id_modelo", StringUtil.LTrim( StringUtil.NToC( Z606id_modelo, 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
       GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
       GxWebStd.gx_hidden_field( context, "gxBlobPDF", StringUtil.RTrim( A596pdf));
@@ -181,8 +181,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    public override short ExecuteStartEvent( )
    {
       standaloneStartup( ) ;
-      gxajaxcallmode = (short)(isAjaxCallMode( ) ? 1 : 0);
-      return gxajaxcallmode ;
+      return (short)(isAjaxCallMode( ) ? 1 : 0) ;
    }
 
    public override void RenderHtmlContent( )
@@ -224,7 +223,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    {
       A592nro_docum = 0;
       n592nro_docum = false;
-      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A592nro_docum", StringUtil.LTrim( StringUtil.Str( (decimal)(A592nro_docum), 9, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A592nro_docum", StringUtil.LTrim( StringUtil.Str( A592nro_docum, 9, 0)));
       n592nro_docum = (0==A592nro_docum) ? true : false;
       A593serie_docum = "";
       n593serie_docum = false;
@@ -268,7 +267,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A605estado_registro", A605estado_registro);
       A606id_modelo = 0;
       n606id_modelo = false;
-      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A606id_modelo", StringUtil.LTrim( StringUtil.Str( (decimal)(A606id_modelo), 9, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A606id_modelo", StringUtil.LTrim( StringUtil.Str( A606id_modelo, 9, 0)));
       n606id_modelo = (0==A606id_modelo) ? true : false;
       A607pdf_resg = "";
       n607pdf_resg = false;
@@ -279,13 +278,13 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    protected void InitAll16115( )
    {
       A588nro_trans = 0;
-      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
       A589seccion = "";
       context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
       A590bloque = "";
       context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
       A591linea = 0;
-      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
       InitializeNonKey16115( ) ;
    }
 
@@ -301,7 +300,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       while ( idxLst <= Form.Jscriptsrc.Count )
       {
          context.AddJavascriptSource(StringUtil.RTrim( ((String)Form.Jscriptsrc.Item(idxLst))), "?"+"20226910555975");
-         idxLst = (int)(idxLst+1);
+         idxLst = idxLst+1;
       }
    }
 
@@ -485,7 +484,6 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       INITENV( ) ;
       INITTRN( ) ;
       gxfirstwebparm = GetNextPar( );
-      gxfirstwebparm_bkp = gxfirstwebparm;
       if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
       {
          setAjaxCallMode();
@@ -592,7 +590,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblocknro_trans_Internalname, "nro_trans", lblTextblocknro_trans_Jsonclick);
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtnro_trans_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A588nro_trans), 9, 0, ",", "")), edtnro_trans_Jsonclick, edtnro_trans_Enabled, 9, "right");
+         GxWebStd.gx_single_line_edit( context, edtnro_trans_Internalname, StringUtil.LTrim( StringUtil.NToC( A588nro_trans, 9, 0, ",", "")), edtnro_trans_Jsonclick, edtnro_trans_Enabled, 9, "right");
          context.WriteHtmlText( "</td></tr>") ;
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockseccion_Internalname, "seccion", lblTextblockseccion_Jsonclick);
@@ -607,12 +605,12 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblocklinea_Internalname, "linea", lblTextblocklinea_Jsonclick);
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtlinea_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A591linea), 4, 0, ",", "")), edtlinea_Jsonclick, edtlinea_Enabled, 4, "right");
+         GxWebStd.gx_single_line_edit( context, edtlinea_Internalname, StringUtil.LTrim( StringUtil.NToC( A591linea, 4, 0, ",", "")), edtlinea_Jsonclick, edtlinea_Enabled, 4, "right");
          context.WriteHtmlText( "</td></tr>") ;
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblocknro_docum_Internalname, "nro_docum", lblTextblocknro_docum_Jsonclick);
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtnro_docum_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A592nro_docum), 9, 0, ",", "")), edtnro_docum_Jsonclick, edtnro_docum_Enabled, 9, "right");
+         GxWebStd.gx_single_line_edit( context, edtnro_docum_Internalname, StringUtil.LTrim( StringUtil.NToC( A592nro_docum, 9, 0, ",", "")), edtnro_docum_Jsonclick, edtnro_docum_Enabled, 9, "right");
          context.WriteHtmlText( "</td></tr>") ;
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockserie_docum_Internalname, "serie_docum", lblTextblockserie_docum_Jsonclick);
@@ -682,7 +680,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockid_modelo_Internalname, "id_modelo", lblTextblockid_modelo_Jsonclick);
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtid_modelo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A606id_modelo), 9, 0, ",", "")), edtid_modelo_Jsonclick, edtid_modelo_Enabled, 9, "right");
+         GxWebStd.gx_single_line_edit( context, edtid_modelo_Internalname, StringUtil.LTrim( StringUtil.NToC( A606id_modelo, 9, 0, ",", "")), edtid_modelo_Jsonclick, edtid_modelo_Enabled, 9, "right");
          context.WriteHtmlText( "</td></tr>") ;
          context.WriteHtmlText( "<tr><td class=\"td5\">") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockpdf_resg_Internalname, "pdf_resg", lblTextblockpdf_resg_Jsonclick);
@@ -846,13 +844,13 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
          if ( StringUtil.Len( sEvt) > 0 )
          {
             sEvtType = StringUtil.Left( sEvt, 1);
-            sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+            sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
             if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
             {
                sEvtType = StringUtil.Right( sEvt, 1);
                if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                {
-                  sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
                   if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                   {
                      context.wbHandled = 1;
@@ -957,22 +955,22 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
       {
          imgBtn_delete2_Enabled = 0;
-         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_delete2_Enabled), 5, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( imgBtn_delete2_Enabled, 5, 0)));
       }
       else
       {
          imgBtn_delete2_Enabled = 1;
-         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_delete2_Enabled), 5, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( imgBtn_delete2_Enabled, 5, 0)));
       }
       if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
       {
          imgBtn_enter2_Enabled = 0;
-         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_enter2_Enabled), 5, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( imgBtn_enter2_Enabled, 5, 0)));
       }
       else
       {
          imgBtn_enter2_Enabled = 1;
-         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_enter2_Enabled), 5, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( imgBtn_enter2_Enabled, 5, 0)));
       }
    }
 
@@ -1093,13 +1091,13 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       if ( (pr_dalritec.getStatus(4) != 101) && ( ( T00166_A588nro_trans[0] > A588nro_trans ) || ( T00166_A588nro_trans[0] == A588nro_trans ) && ( StringUtil.StrCmp(T00166_A589seccion[0], A589seccion) > 0 ) || ( StringUtil.StrCmp(T00166_A589seccion[0], A589seccion) == 0 ) && ( T00166_A588nro_trans[0] == A588nro_trans ) && ( StringUtil.StrCmp(T00166_A590bloque[0], A590bloque) > 0 ) || ( StringUtil.StrCmp(T00166_A590bloque[0], A590bloque) == 0 ) && ( StringUtil.StrCmp(T00166_A589seccion[0], A589seccion) == 0 ) && ( T00166_A588nro_trans[0] == A588nro_trans ) && ( T00166_A591linea[0] > A591linea ) ) )
       {
          A588nro_trans = T00166_A588nro_trans[0];
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( (decimal)(A588nro_trans), 9, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A588nro_trans", StringUtil.LTrim( StringUtil.Str( A588nro_trans, 9, 0)));
          A589seccion = T00166_A589seccion[0];
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A589seccion", A589seccion);
          A590bloque = T00166_A590bloque[0];
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A590bloque", A590bloque);
          A591linea = T00166_A591linea[0];
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( (decimal)(A591linea), 4, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A591linea", StringUtil.LTrim( StringUtil.Str( A591linea, 4, 0)));
          RcdFound115 = 1;
       }
       pr_dalritec.close(4);
@@ -1114,7 +1112,7 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
       if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
       {
          imgBtn_delete2_Enabled = 0;
-         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_delete2_Enabled), 5, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( imgBtn_delete2_Enabled, 5, 0)));
       }
    }
 
@@ -1135,7 +1133,6 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    private short IsModified ;
    private short AnyError ;
    private short trnEnded ;
-   private short gxajaxcallmode ;
    private short A591linea ;
    private short Z591linea ;
    private int idxLst ;
@@ -1366,7 +1363,6 @@ public partial class ixnoza : GXDataArea , System.Web.SessionState.IRequiresSess
    private String grpGroupdata_Internalname ;
    private String tblTablemain_Internalname ;
    private bool Gx_longc ;
-   private bool wbTemp ;
    private bool n592nro_docum ;
    private bool n593serie_docum ;
    private bool n594xml ;
