@@ -13,6 +13,8 @@ if ! dpkg -s mono-fastcgi-server4 nginx-light >/dev/null 2>&1; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-fastcgi-server4 nginx-light >/dev/null
 fi
+# A server that was killed leaves its socket's lock file behind, which would stop the start.
+service postgresql status >/dev/null || rm -f /var/run/postgresql/.s.PGSQL.*.lock
 service postgresql start >/dev/null
 sql() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"; }
 [ "$(sql "-c \"select 1 from pg_roles where rolname = 'ixnoza'\"")" = 1 ] ||
